@@ -1,0 +1,7 @@
+namespace Emby.Client.Model.Internal.Features.Intro
+{
+  public interface IFeatureIntroFade : IFeature
+  {
+    void FadeIn();
+  }
+}

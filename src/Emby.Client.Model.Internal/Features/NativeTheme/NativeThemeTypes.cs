@@ -1,0 +1,9 @@
+namespace Emby.Client.Model.Internal.Features.NativeTheme
+{
+	public enum NativeThemeTypes
+	{
+		Light,
+		Dark,
+		HightContrast
+	}
+}

@@ -1,0 +1,10 @@
+namespace Emby.Client.Model.Internal.Features.NativeWindowControl
+{
+	public enum NativeTitlebarModes
+	{
+		Normal,
+		TallWithExtendedLogo,
+		TallWithConstrainedLogo,
+		TallWithIconOnly
+	}
+}

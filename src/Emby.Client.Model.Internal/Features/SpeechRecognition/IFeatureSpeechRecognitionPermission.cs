@@ -1,0 +1,7 @@
+namespace Emby.Client.Model.Internal.Features.SpeechRecognition
+{
+  public interface IFeatureSpeechRecognitionPermission:IFeature
+  {
+    bool RequestSpeechRecognitionPermission();
+  }
+}

@@ -1,0 +1,7 @@
+namespace Emby.Client.Model.Internal.Features.System
+{
+  public interface IFeatureSharePolyfill : IFeature
+  {
+    void Share(string text, string title, string imageUrl, string dataUrl);
+  }
+}

@@ -1,0 +1,7 @@
+namespace Emby.Client.Model.Internal.Features.Theme
+{
+  public interface IFeatureGetPreferredTheme : IFeature
+  {
+    string GetPreferredTheme();
+  }
+}

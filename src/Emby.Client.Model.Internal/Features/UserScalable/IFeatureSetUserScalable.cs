@@ -1,0 +1,7 @@
+namespace Emby.Client.Model.Internal.Features.UserScalable
+{
+  public interface IFeatureSetUserScalable : IFeature
+  {
+    void SetUserScalable(bool scalable);
+  }
+}
