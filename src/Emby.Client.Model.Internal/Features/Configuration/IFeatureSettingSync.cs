@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Internal.Features.Configuration
+{
+  public interface IFeatureSettingSync : IFeature
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Internal.Features.Globalization
+{
+  public interface IFeatureCultureControl : IFeature
+  {
+  }
+}

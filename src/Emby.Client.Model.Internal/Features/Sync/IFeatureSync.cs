@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Internal.Features.Sync
+{
+  public interface IFeatureSync : IFeature
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Internal.Features.System
+{
+  public interface IFeatureRemoteControlInput : IFeature
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Internal.Features.SystemState
+{
+  public interface IFeaturePlaybackStopOnSleep : IFeature
+  {
+  }
+}

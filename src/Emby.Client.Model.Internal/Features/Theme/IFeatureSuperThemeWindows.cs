@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Internal.Features.Theme
+{
+  public interface IFeatureSuperThemeWindows : IFeature
+  {
+  }
+}

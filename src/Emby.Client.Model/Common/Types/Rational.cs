@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Common.Types
+{
+  public struct Rational
+  {
+  }
+}

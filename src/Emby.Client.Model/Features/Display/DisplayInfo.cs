@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Features.Display
+{
+  public class DisplayInfo
+  {
+  }
+}

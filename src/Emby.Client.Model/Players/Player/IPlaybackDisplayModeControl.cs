@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Players.Player
+{
+  public interface IPlaybackDisplayModeControl
+  {
+  }
+}

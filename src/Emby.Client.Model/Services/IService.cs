@@ -1,0 +1,6 @@
+namespace Emby.Client.Model.Services
+{
+  public interface IService
+  {
+  }
+}

@@ -1,0 +1,10 @@
+namespace Emby.Client.Model.Services.Logging
+{
+  public enum LogSeverity
+  {
+    Debug,
+    Info,
+    Warning,
+    Error
+  }
+}
